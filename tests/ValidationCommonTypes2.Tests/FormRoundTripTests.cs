@@ -9,64 +9,64 @@ namespace ValidationCommonTypes2.Tests
 {
     public class FormRoundTripTests
     {
-        private static List<T> L<T>(params T[] items) => new List<T>(items);
+        private static List<T> ListOf<T>(params T[] items) => new List<T>(items);
 
         [Fact]
         public void FilledFormSurvivesDataContractSerializer()
         {
             ValidationSectionBase filled = new ZMENA_ROZSAHU_OSVEDCENIA_KONTROLNEHO_TECHNIKA
             {
-                PrvaSekcia = L(new PrvaSekcia { ZiadostOZmenuRozsahuOsvedceniaKontrolnehoTechnika = "Žiadosť" }),
-                SekciaCisloZapisnice = L(new SekciaCisloZapisnice
+                PrvaSekcia = ListOf(new PrvaSekcia { ZiadostOZmenuRozsahuOsvedceniaKontrolnehoTechnika = "Žiadosť" }),
+                SekciaCisloZapisnice = ListOf(new SekciaCisloZapisnice
                 {
-                    sekciaCisloZapisnice1 = L(new sekciaCisloZapisnice1 { CisloZapisnice = "Z-17" }),
-                    sekciaDatumVydania = L(new sekciaDatumVydania { DatumVydaniaZapisnice = "2026-01-02" }),
+                    sekciaCisloZapisnice1 = ListOf(new sekciaCisloZapisnice1 { CisloZapisnice = "Z-17" }),
+                    sekciaDatumVydania = ListOf(new sekciaDatumVydania { DatumVydaniaZapisnice = "2026-01-02" }),
                 }),
-                SekciaInformacieOTechnikovi = L(new SekciaInformacieOTechnikovi
+                SekciaInformacieOTechnikovi = ListOf(new SekciaInformacieOTechnikovi
                 {
-                    SpecifickeInformacieKTechnikovi = L(new SpecifickeInformacieKTechnikovi { StupenVzdelania = "SŠ" }),
-                    AdresaTrvBydl = L(new AdresaTrvBydl
+                    SpecifickeInformacieKTechnikovi = ListOf(new SpecifickeInformacieKTechnikovi { StupenVzdelania = "SŠ" }),
+                    AdresaTrvBydl = ListOf(new AdresaTrvBydl
                     {
                         Obec = "Nitra",
-                        SekciaCisloFO = L(new SekciaCisloFO { OrientCisloFO = "12" }),
+                        SekciaCisloFO = ListOf(new SekciaCisloFO { OrientCisloFO = "12" }),
                     }),
-                    SekciaPomocna = L(new SekciaPomocna
+                    SekciaPomocna = ListOf(new SekciaPomocna
                     {
                         RodneCislo = "800101/1234",
-                        Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_MenoFO = L(new Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_MenoFO { Meno = "Ján" }),
-                        Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM = L(new Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM { TitulPM = "Ing." }),
-                        Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO = L(new Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO { Priezvisko = "Kováč" }),
-                        Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM = L(new Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM { TitulZM = "PhD." }),
+                        Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_MenoFO = ListOf(new Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_MenoFO { Meno = "Ján" }),
+                        Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM = ListOf(new Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM { TitulPM = "Ing." }),
+                        Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO = ListOf(new Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO { Priezvisko = "Kováč" }),
+                        Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM = ListOf(new Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM { TitulZM = "PhD." }),
                     }),
                 }),
-                InformacieOOpravnenejOsobe = L(new InformacieOOpravnenejOsobe
+                InformacieOOpravnenejOsobe = ListOf(new InformacieOOpravnenejOsobe
                 {
                     NazovSpolocnosti = "STK Nitra s.r.o.",
-                    SpecifickeInformacieKOpravnenejOsobe = L(new SpecifickeInformacieKOpravnenejOsobe { IdentifikacneCislo = "ID-5" }),
-                    InformacieOpravnenejOsobe = L(new InformacieOpravnenejOsobe
+                    SpecifickeInformacieKOpravnenejOsobe = ListOf(new SpecifickeInformacieKOpravnenejOsobe { IdentifikacneCislo = "ID-5" }),
+                    InformacieOpravnenejOsobe = ListOf(new InformacieOpravnenejOsobe
                     {
                         TypStatutara = "konateľ",
-                        SkeciaMenoSO = L(new SkeciaMenoSO { MenoSO = "Eva" }),
-                        SekciaTitulPMSO = L(new SekciaTitulPMSO { TitulPMSO = "Mgr." }),
-                        SekciaPriezviskoSO = L(new SekciaPriezviskoSO { PriezviskoSO = "Nová" }),
-                        SekciaTitulZMSO = L(new SekciaTitulZMSO { TitulZSO = "MBA" }),
+                        SkeciaMenoSO = ListOf(new SkeciaMenoSO { MenoSO = "Eva" }),
+                        SekciaTitulPMSO = ListOf(new SekciaTitulPMSO { TitulPMSO = "Mgr." }),
+                        SekciaPriezviskoSO = ListOf(new SekciaPriezviskoSO { PriezviskoSO = "Nová" }),
+                        SekciaTitulZMSO = ListOf(new SekciaTitulZMSO { TitulZSO = "MBA" }),
                     }),
-                    AdresaSidlaSpolocnosti = L(new AdresaSidlaSpolocnosti
+                    AdresaSidlaSpolocnosti = ListOf(new AdresaSidlaSpolocnosti
                     {
                         UlicaAS = "Hlavná",
-                        SekciaCisloAS = L(new SekciaCisloAS { SupCisloAS = "345" }),
+                        SekciaCisloAS = ListOf(new SekciaCisloAS { SupCisloAS = "345" }),
                     }),
-                    SekciaPomocna2 = L(new SekciaPomocna2 { ICO = "12345678" }),
+                    SekciaPomocna2 = ListOf(new SekciaPomocna2 { ICO = "12345678" }),
                 }),
-                AdresaStanicePracoviskaKontroly = L(new AdresaStanicePracoviskaKontroly
+                AdresaStanicePracoviskaKontroly = ListOf(new AdresaStanicePracoviskaKontroly
                 {
                     PSCPK = "94901",
-                    SekciaCisloPK = L(new SekciaCisloPK { OrientCisloPK = "7" }),
+                    SekciaCisloPK = ListOf(new SekciaCisloPK { OrientCisloPK = "7" }),
                 }),
-                RozsahOsvedcenia = L(
+                RozsahOsvedcenia = ListOf(
                     new RozsahOsvedcenia { DruhTechnickejKontroly = "TK", KategoriaVozidla = "M1" },
                     new RozsahOsvedcenia { DruhTechnickejKontroly = "EK", KategoriaVozidla = null }),
-                RozsahOsvedcenia1 = L(new RozsahOsvedcenia1 { Suhlas = "áno" }),
+                RozsahOsvedcenia1 = ListOf(new RozsahOsvedcenia1 { Suhlas = "áno" }),
             };
 
             var serializer = new DataContractSerializer(typeof(ZMENA_ROZSAHU_OSVEDCENIA_KONTROLNEHO_TECHNIKA));
